@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace com.obdatra.sdk.api
+{
+   /// <summary>
+   /// Static wrappers for sending. Each posts a new form dictionary, and form keys are sent exactly
+   /// as written.
+   /// </summary>
+   public class SendSmsApi
+   {
+      /// <summary>
+      /// Only the raw ReturnModel comes back; no typed data object is built for a send.
+      /// </summary>
+      public static com.obdatra.sdk.model.ReturnModel QuickSendSingleSms(com.obdatra.sdk.model.SendSingleSmsParm parm)
+      {
+          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dic.Add("apiKey", parm.ApiKey);
+          Dic.Add("countryEn", parm.CountryEn);
+          Dic.Add("mobile", parm.Mobile);
+          Dic.Add("isDomestic", parm.IsDomestic);
+          Dic.Add("smscontent", parm.Smscontent);
+          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.QuickSendSingleSmsApiURL, Dic);
+          return returnmodel;
+      }
+
+
+
+      /// <summary>
+      /// Sends with only apiKey, da and msg, and no country or domestic flag.
+      /// </summary>
+      public static com.obdatra.sdk.model.ReturnModel Submit(string apiKey, string da, string msg)
+      {
+          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dic.Add("apiKey", apiKey);
+          Dic.Add("da", da);
+          Dic.Add("msg", msg);
+          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.SubmitApiURL, Dic);
+          return returnmodel;
+      }
+
+
+
+
+      /// <summary>
+      /// Timing is posted as given; both null and an empty string go out as "timing=".
+      /// </summary>
+      public static com.obdatra.sdk.model.ReturnModel QuickSendBatchSms(com.obdatra.sdk.model.SendBatchSmsParm parm)
+      {
+          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dic.Add("ApiKey", parm.ApiKey);
+          Dic.Add("selectApiKey", parm.SelectApiKey);
+          Dic.Add("batchName", parm.BatchName);
+          Dic.Add("das", parm.Das);
+          Dic.Add("msg", parm.Msg);
+          Dic.Add("timing", parm.Timing);
+          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.QuickSendBatchSmsApiURL, Dic);
+
+          return returnmodel;
+      }
+
+
+      /// <summary>
+      /// id and status are strings posted as given, so callers must pass the values the service
+      /// expects.
+      /// </summary>
+      public static com.obdatra.sdk.model.ReturnModel BatchStatus(string apiKey, string id, string status)
+      {
+          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dic.Add("apiKey", apiKey);
+          Dic.Add("id", id);
+          Dic.Add("status", status);
+
+          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.SmsBatchStatusApiURL, Dic);
+          return returnmodel;
+      }
+
+   }
+
+}
