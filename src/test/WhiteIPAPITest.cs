@@ -89,10 +89,6 @@ namespace com.obdatra.test
             Console.WriteLine("msg：" + returnModel.Msg);
         }
 
-        /// <summary>
-        /// Both calls use the same placeholder key and value "1", so the second call runs the same
-        /// request as the first.
-        /// </summary>
         public void TestWhiteIPSwitch()
         {
             Console.WriteLine("===================测试设置IP白名单保护========================");
@@ -109,7 +105,7 @@ namespace com.obdatra.test
                 Console.WriteLine("访问成功==========》发送失败：");
             }
             Console.WriteLine("==========》访问失败：");
-            returnModel = WhiteIPAPI.WhiteIPSwitch("YOUR_API_KEY", "1");
+            returnModel = WhiteIPAPI.WhiteIPSwitch("1111", "1");
             Console.WriteLine("返回字符串：" + returnModel.Jsonstr);
             Console.WriteLine("code：" + returnModel.Code);
             Console.WriteLine("msg：" + returnModel.Msg);

@@ -47,7 +47,7 @@ namespace com.obdatra.sdk.api
       public static com.obdatra.sdk.model.ReturnModel QuickSendBatchSms(com.obdatra.sdk.model.SendBatchSmsParm parm)
       {
           System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
-          Dic.Add("ApiKey", parm.ApiKey);
+          Dic.Add("apiKey", parm.ApiKey);
           Dic.Add("selectApiKey", parm.SelectApiKey);
           Dic.Add("batchName", parm.BatchName);
           Dic.Add("das", parm.Das);

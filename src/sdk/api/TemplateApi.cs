@@ -37,6 +37,7 @@ namespace com.obdatra.sdk.api
             parm.Add("templateContent", templateContent);
             parm.Add("selectApiKey", selectApiKey);
             parm.Add("templateId", templateId);
+            parm.Add("appUrl", appUrl);
             return HttpPostClient.sendPostRObject(URLConfig.TemplateSaveURL, parm);
         }
 
