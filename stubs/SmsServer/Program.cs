@@ -66,22 +66,23 @@ namespace SmsServer
     }
 
     /// <summary>
-    /// One posted form, with the member and the key that signed it.
+    /// One posted form, with the member and the key that signed it. Field names are matched exactly,
+    /// case included.
     /// </summary>
     public class Call
     {
-        public readonly IFormCollection Form;
+        readonly Dictionary<string, string> form;
         public readonly Member M;
         public string Key;
 
         public Call(IFormCollection form, Member m)
         {
-            Form = form;
+            this.form = form.ToDictionary(f => f.Key, f => f.Value.ToString(), StringComparer.Ordinal);
             M = m;
         }
 
         /// <summary>A form field, "" where it is missing.</summary>
-        public string this[string name] => Form[name].ToString();
+        public string this[string name] => form.GetValueOrDefault(name, "");
 
         /// <summary>
         /// A selectApiKey or searchApiKey: empty means the signing key, else it must be the member's.
