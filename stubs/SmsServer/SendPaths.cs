@@ -70,9 +70,10 @@ namespace SmsServer
             if (text == "" || numbers.Any(n => n == ""))
                 throw Refused.Invalid("empty number or text");
             int parts = (text.Length + 69) / 70;
-            if (price.Mtprice * parts * numbers.Length > m.Balance)
+            decimal cost = price.Mtprice * parts * numbers.Length;
+            if (cost > m.Balance)
                 throw Refused.NoBalance("the balance is too small");
-            m.Balance -= price.Mtprice * parts * numbers.Length;
+            m.Balance -= cost;
             List<SendRecord> records = numbers.Select(n => new SendRecord
             {
                 ApiKey = key,
