@@ -9,13 +9,14 @@ namespace SmsServer
         public static void Map(Paths p)
         {
             Member m = p.M;
+            object Accounts() => m.Keys.Select(k => new { apiKey = k.ApiKey });
             p.Open("/v1/user/get.json", c =>
             {
                 if (c["loginName"] != m.LoginName || !SamePassword(Member.Md5(c["password"]), m.Password))
                     throw Refused.Denied("wrong login name or password");
-                return new { loginName = m.LoginName, accounts = m.Keys.Select(k => new { apiKey = k.ApiKey }) };
+                return new { loginName = m.LoginName, accounts = Accounts() };
             });
-            p.Post("/v1/admin/getUserAccounts.json", c => new { userAccounts = m.Keys.Select(k => new { apiKey = k.ApiKey }) });
+            p.Post("/v1/admin/getUserAccounts.json", c => new { userAccounts = Accounts() });
             p.Post("/v1/admin/getUserBalance.json", c => new { balance = m.Balance });
             p.Post("/v1/admin/getUserInfo.json", c => new
             {

@@ -84,16 +84,17 @@ namespace SmsServer
         /// <summary>A form field, "" where it is missing.</summary>
         public string this[string name] => form.GetValueOrDefault(name, "");
 
+        /// <summary>A form field that must be one of the member's keys.</summary>
+        public string Known(string name)
+        {
+            string key = this[name];
+            return M.Keys.Any(k => k.ApiKey == key) ? key : throw Refused.Denied("unknown " + name + " '" + key + "'");
+        }
+
         /// <summary>
         /// A selectApiKey or searchApiKey: empty means the signing key, else it must be the member's.
         /// </summary>
-        public string Select(string name)
-        {
-            string key = this[name];
-            if (key == "")
-                return Key;
-            return M.Keys.Any(k => k.ApiKey == key) ? key : throw Refused.Denied("unknown " + name + " '" + key + "'");
-        }
+        public string Select(string name) => this[name] == "" ? Key : Known(name);
 
         /// <summary>
         /// Paged rows: pageNo counts from 0 (empty or not a number: 0), 10 rows a page.
@@ -143,9 +144,7 @@ namespace SmsServer
                     object reply;
                     try
                     {
-                        if (signed && !M.Keys.Any(k => k.ApiKey == call["apiKey"]))
-                            throw Refused.Denied("unknown apiKey '" + call["apiKey"] + "'");
-                        call.Key = call["apiKey"];
+                        call.Key = signed ? call.Known("apiKey") : call["apiKey"];
                         reply = new { code = 0, msg = "success", data = handle(call) };
                     }
                     catch (Refused e)
