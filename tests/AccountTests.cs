@@ -1,5 +1,14 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading.Tasks;
 using com.obdatra.sdk.api;
+using com.obdatra.sdk.client;
 using com.obdatra.sdk.model;
+using com.obdatra.test;
+using Microsoft.AspNetCore.Builder;
+using Newtonsoft.Json.Linq;
+using SmsServer;
 using Xunit;
 
 namespace com.obdatra.sdk.tests
@@ -37,6 +46,33 @@ namespace com.obdatra.sdk.tests
             UserBalanceReturn unknown = UserManageApi.GetUserBalance("111");
             Assert.NotEqual(0, unknown.Code);
             Assert.Equal(0, unknown.dataObject.Balance);
+        }
+
+        [Fact]
+        public async Task ConsoleChecksRunThroughTheAccountListWhenTheSeededKeyIsGone()
+        {
+            WebApplication other = SmsApp.Start("http://127.0.0.1:0");
+            try
+            {
+                string url = other.Urls.First();
+                ReturnModel added = HttpPostClient.sendPostRObject(url + "/v1/admin/apiKeys/save.json", new Dictionary<string, string> { ["apiKey"] = Key });
+                string newKey = (string)((JObject)added.data)["apiKey"];
+                Assert.Equal(0, HttpPostClient.sendPostRObject(url + "/v1/admin/apiKeys/del.json", new Dictionary<string, string> { ["apiKey"] = newKey, ["userAccountId"] = "1" }).Code);
+
+                ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true };
+                start.ArgumentList.Add(typeof(UserManageApiTest).Assembly.Location);
+                start.Environment["SMS_API_HOST"] = url;
+                using Process run = Process.Start(start);
+                run.StandardInput.Close();
+                string output = await run.StandardOutput.ReadToEndAsync();
+                await run.WaitForExitAsync();
+                Assert.Equal(0, run.ExitCode);
+                Assert.Contains("测试完成", output);
+            }
+            finally
+            {
+                await other.StopAsync();
+            }
         }
 
         [Fact]

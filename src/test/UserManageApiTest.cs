@@ -51,11 +51,14 @@ namespace com.obdatra.test
             Console.WriteLine("code：" + returnModel.Code);
             Console.WriteLine("msg：" + returnModel.Msg);
             Console.WriteLine("返回数据：");
-            // There is no Code or null check here; if userAccounts is null this loop throws
-            // NullReferenceException and the failure call below never runs.
-            for (int i = 0; i < returnModel.dataObject.userAccounts.Count; i++)
+            // userAccounts is null when the call fails or the reply holds no list, so it is checked
+            // before the loop.
+            if (returnModel.dataObject.userAccounts != null)
             {
-                Console.WriteLine("apiKey：" + returnModel.dataObject.userAccounts[i].apiKey);
+                for (int i = 0; i < returnModel.dataObject.userAccounts.Count; i++)
+                {
+                    Console.WriteLine("apiKey：" + returnModel.dataObject.userAccounts[i].apiKey);
+                }
             }
             Console.WriteLine("==========》访问失败：");
             returnModel = UserManageApi.GetUserAccounts("111");
