@@ -1,3 +1,5 @@
+using com.obdatra.sdk.client;
+using com.obdatra.sdk.model;
 using System.Collections.Generic;
 
 namespace com.obdatra.sdk.api
@@ -8,12 +10,12 @@ namespace com.obdatra.sdk.api
    /// </summary>
    public class BlackIPAPI
    {
-      public static com.obdatra.sdk.model.BlackIPReturn BlackIPSearch(string apiKey, string keyword)
+      public static BlackIPReturn BlackIPSearch(string apiKey, string keyword)
       {
-          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("keyword", keyword);
-          com.obdatra.sdk.model.BlackIPReturn returnmodel = new com.obdatra.sdk.model.BlackIPReturn(com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.BlackIPSearchApiURL, Dic));
+          BlackIPReturn returnmodel = new BlackIPReturn(HttpPostClient.sendPostRObject(URLConfig.BlackIPSearchApiURL, Dic));
 
           return returnmodel;
       }
@@ -24,14 +26,14 @@ namespace com.obdatra.sdk.api
       /// phone, userName and blacklistId are posted as unchecked strings. A null becomes an empty
       /// form value.
       /// </summary>
-      public static com.obdatra.sdk.model.ReturnModel BlackIPSave(string apiKey, string phone, string userName, string blacklistId)
+      public static ReturnModel BlackIPSave(string apiKey, string phone, string userName, string blacklistId)
       {
-          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("phone", phone);
           Dic.Add("userName", userName);
           Dic.Add("blacklistId", blacklistId);
-          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.BlackIPSaveApiURL, Dic);
+          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.BlackIPSaveApiURL, Dic);
           return returnmodel;
       }
 
@@ -39,13 +41,13 @@ namespace com.obdatra.sdk.api
       /// <summary>
       /// Deletion sends only apiKey and blacklistId.
       /// </summary>
-      public static com.obdatra.sdk.model.ReturnModel BlackIPDel(string apiKey, string blacklistId)
+      public static ReturnModel BlackIPDel(string apiKey, string blacklistId)
       {
-          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("blacklistId", blacklistId);
 
-          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.BlackIPDelApiURL, Dic);
+          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.BlackIPDelApiURL, Dic);
           return returnmodel;
       }
 	

@@ -1,3 +1,5 @@
+using com.obdatra.sdk.client;
+using com.obdatra.sdk.model;
 using System.Collections.Generic;
 
 namespace com.obdatra.sdk.api
@@ -7,11 +9,11 @@ namespace com.obdatra.sdk.api
        /// <summary>
        /// The only call here without apiKey. Only the country field is posted.
        /// </summary>
-       public static com.obdatra.sdk.model.QuotedPriceReturn GetQuotedPrice(string country)
+       public static QuotedPriceReturn GetQuotedPrice(string country)
        {
-           System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+           Dictionary<string, string> Dic = new Dictionary<string, string>();
            Dic.Add("country", country);
-           com.obdatra.sdk.model.QuotedPriceReturn returnmodel = new com.obdatra.sdk.model.QuotedPriceReturn(com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.GetQuotedPriceApiURL, Dic));
+           QuotedPriceReturn returnmodel = new QuotedPriceReturn(HttpPostClient.sendPostRObject(URLConfig.GetQuotedPriceApiURL, Dic));
 
            return returnmodel;
        }

@@ -1,3 +1,5 @@
+using com.obdatra.sdk.client;
+using com.obdatra.sdk.model;
 using System.Collections.Generic;
 
 namespace com.obdatra.sdk.api
@@ -11,15 +13,15 @@ namespace com.obdatra.sdk.api
       /// <summary>
       /// Only the raw ReturnModel comes back; no typed data object is built for a send.
       /// </summary>
-      public static com.obdatra.sdk.model.ReturnModel QuickSendSingleSms(com.obdatra.sdk.model.SendSingleSmsParm parm)
+      public static ReturnModel QuickSendSingleSms(SendSingleSmsParm parm)
       {
-          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", parm.ApiKey);
           Dic.Add("countryEn", parm.CountryEn);
           Dic.Add("mobile", parm.Mobile);
           Dic.Add("isDomestic", parm.IsDomestic);
           Dic.Add("smscontent", parm.Smscontent);
-          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.QuickSendSingleSmsApiURL, Dic);
+          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.QuickSendSingleSmsApiURL, Dic);
           return returnmodel;
       }
 
@@ -28,13 +30,13 @@ namespace com.obdatra.sdk.api
       /// <summary>
       /// Sends with only apiKey, da and msg, and no country or domestic flag.
       /// </summary>
-      public static com.obdatra.sdk.model.ReturnModel Submit(string apiKey, string da, string msg)
+      public static ReturnModel Submit(string apiKey, string da, string msg)
       {
-          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("da", da);
           Dic.Add("msg", msg);
-          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.SubmitApiURL, Dic);
+          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.SubmitApiURL, Dic);
           return returnmodel;
       }
 
@@ -44,16 +46,16 @@ namespace com.obdatra.sdk.api
       /// <summary>
       /// Timing is posted as given; both null and an empty string go out as "timing=".
       /// </summary>
-      public static com.obdatra.sdk.model.ReturnModel QuickSendBatchSms(com.obdatra.sdk.model.SendBatchSmsParm parm)
+      public static ReturnModel QuickSendBatchSms(SendBatchSmsParm parm)
       {
-          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", parm.ApiKey);
           Dic.Add("selectApiKey", parm.SelectApiKey);
           Dic.Add("batchName", parm.BatchName);
           Dic.Add("das", parm.Das);
           Dic.Add("msg", parm.Msg);
           Dic.Add("timing", parm.Timing);
-          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.QuickSendBatchSmsApiURL, Dic);
+          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.QuickSendBatchSmsApiURL, Dic);
 
           return returnmodel;
       }
@@ -63,14 +65,14 @@ namespace com.obdatra.sdk.api
       /// id and status are strings posted as given, so callers must pass the values the service
       /// expects.
       /// </summary>
-      public static com.obdatra.sdk.model.ReturnModel BatchStatus(string apiKey, string id, string status)
+      public static ReturnModel BatchStatus(string apiKey, string id, string status)
       {
-          System.Collections.Generic.Dictionary<string, string> Dic = new Dictionary<string, string>();
+          Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("id", id);
           Dic.Add("status", status);
 
-          com.obdatra.sdk.model.ReturnModel returnmodel = com.obdatra.sdk.client.HttpPostClient.sendPostRObject(com.obdatra.sdk.api.URLConfig.SmsBatchStatusApiURL, Dic);
+          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.SmsBatchStatusApiURL, Dic);
           return returnmodel;
       }
 

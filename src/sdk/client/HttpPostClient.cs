@@ -1,3 +1,4 @@
+using com.obdatra.sdk.model;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -59,10 +60,10 @@ namespace com.obdatra.sdk.client
    /// Parses the reply and sets Jsonstr to the raw body, so the original text stays available next
    /// to the parsed fields.
    /// </summary>
-   public static com.obdatra.sdk.model.ReturnModel sendPostRObject(string url, System.Collections.Generic.Dictionary<string, string> dic)
+   public static ReturnModel sendPostRObject(string url, Dictionary<string, string> dic)
    {
        String str = sendPost(url, dic);
-       com.obdatra.sdk.model.ReturnModel returnmodel = (com.obdatra.sdk.model.ReturnModel)JsonConvert.DeserializeObject(str, typeof(com.obdatra.sdk.model.ReturnModel));
+       ReturnModel returnmodel = (ReturnModel)JsonConvert.DeserializeObject(str, typeof(ReturnModel));
        returnmodel.Jsonstr = str;
        return returnmodel;
    }

@@ -12,8 +12,8 @@ namespace com.obdatra.sdk.model
         /// </summary>
         private double createTime;
         private int id;
-        private System.String phone;
-        private System.String userName;
+        private String phone;
+        private String userName;
         public virtual double CreateTime
         {
             get
@@ -36,7 +36,7 @@ namespace com.obdatra.sdk.model
                 this.id = value;
             }
         }
-        public virtual System.String Phone
+        public virtual String Phone
         {
             get
             {
@@ -47,7 +47,7 @@ namespace com.obdatra.sdk.model
                 this.phone = value;
             }
         }
-        public virtual System.String UserName
+        public virtual String UserName
         {
             get
             {

@@ -10,8 +10,8 @@ namespace com.obdatra.sdk.model
     {
         //0 成功
         private int code;
-        private System.String msg;
-        private System.String jsonstr;
+        private String msg;
+        private String jsonstr;
         /// <summary>
         /// A public field rather than a property; the typed wrappers copy it and convert it.
         /// </summary>
@@ -28,7 +28,7 @@ namespace com.obdatra.sdk.model
                 this.code = value;
             }
         }
-        public virtual System.String Msg
+        public virtual String Msg
         {
             get
             {
@@ -39,7 +39,7 @@ namespace com.obdatra.sdk.model
                 this.msg = value;
             }
         }
-        public virtual System.String Jsonstr
+        public virtual String Jsonstr
         {
             get
             {
