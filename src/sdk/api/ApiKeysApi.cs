@@ -20,8 +20,7 @@ namespace com.obdatra.sdk.api
           Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("searchApiKey", searchApiKey);
-          ApiKeyReturn apikeyReturn = new ApiKeyReturn(HttpPostClient.sendPostRObject(URLConfig.APIKeySearchURL, Dic));
-          return apikeyReturn;
+          return new ApiKeyReturn(HttpPostClient.sendPostRObject(URLConfig.APIKeySearchURL, Dic));
       }
 
 
@@ -30,8 +29,7 @@ namespace com.obdatra.sdk.api
           Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
 
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.APIKeyAddURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.APIKeyAddURL, Dic);
       }
 
 
@@ -45,8 +43,7 @@ namespace com.obdatra.sdk.api
           Dic.Add("apiKey", apiKey);
           Dic.Add("userAccountId", userAccountId);
           Dic.Add("drUrl", drUrl);
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.APIKeyUpdateURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.APIKeyUpdateURL, Dic);
       }
 
       public static ReturnModel ApiKeysDel(string apiKey, string userAccountId)
@@ -54,8 +51,7 @@ namespace com.obdatra.sdk.api
           Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("userAccountId", userAccountId);
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.APIKeyDelURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.APIKeyDelURL, Dic);
       }
    }
 

@@ -19,8 +19,7 @@ namespace com.obdatra.sdk.api
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("apiKey", apiKey);
 
-            BalanceRemindInfoReturn r = new BalanceRemindInfoReturn(HttpPostClient.sendPostRObject(URLConfig.GetBalanceRemindInfoApiURL, parm));
-            return r;
+            return new BalanceRemindInfoReturn(HttpPostClient.sendPostRObject(URLConfig.GetBalanceRemindInfoApiURL, parm));
         }
 
         /// <summary>

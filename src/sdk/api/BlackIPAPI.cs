@@ -15,9 +15,7 @@ namespace com.obdatra.sdk.api
           Dictionary<string, string> Dic = new Dictionary<string, string>();
           Dic.Add("apiKey", apiKey);
           Dic.Add("keyword", keyword);
-          BlackIPReturn returnmodel = new BlackIPReturn(HttpPostClient.sendPostRObject(URLConfig.BlackIPSearchApiURL, Dic));
-
-          return returnmodel;
+          return new BlackIPReturn(HttpPostClient.sendPostRObject(URLConfig.BlackIPSearchApiURL, Dic));
       }
 
 
@@ -33,8 +31,7 @@ namespace com.obdatra.sdk.api
           Dic.Add("phone", phone);
           Dic.Add("userName", userName);
           Dic.Add("blacklistId", blacklistId);
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.BlackIPSaveApiURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.BlackIPSaveApiURL, Dic);
       }
 
 
@@ -47,8 +44,7 @@ namespace com.obdatra.sdk.api
           Dic.Add("apiKey", apiKey);
           Dic.Add("blacklistId", blacklistId);
 
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.BlackIPDelApiURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.BlackIPDelApiURL, Dic);
       }
 	
    }

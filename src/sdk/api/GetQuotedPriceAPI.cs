@@ -13,9 +13,7 @@ namespace com.obdatra.sdk.api
        {
            Dictionary<string, string> Dic = new Dictionary<string, string>();
            Dic.Add("country", country);
-           QuotedPriceReturn returnmodel = new QuotedPriceReturn(HttpPostClient.sendPostRObject(URLConfig.GetQuotedPriceApiURL, Dic));
-
-           return returnmodel;
+           return new QuotedPriceReturn(HttpPostClient.sendPostRObject(URLConfig.GetQuotedPriceApiURL, Dic));
        }
 	
    }

@@ -20,8 +20,7 @@ namespace com.obdatra.sdk.api
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("apiKey", apiKey);
             parm.Add("money", money);
-            RechargeAlipayReturn r = new RechargeAlipayReturn(HttpPostClient.sendPostRObject(URLConfig.RechargeAlipayApiURL, parm));
-            return r;
+            return new RechargeAlipayReturn(HttpPostClient.sendPostRObject(URLConfig.RechargeAlipayApiURL, parm));
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace com.obdatra.sdk.api
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("apiKey", apiKey);
             parm.Add("pageNo", pageNo);
-            RechargeReturn r = new RechargeReturn(HttpPostClient.sendPostRObject(URLConfig.RechargeSearchApiURL, parm));
-            return r;
+            return new RechargeReturn(HttpPostClient.sendPostRObject(URLConfig.RechargeSearchApiURL, parm));
         }
     }
 }

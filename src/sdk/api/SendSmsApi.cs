@@ -21,8 +21,7 @@ namespace com.obdatra.sdk.api
           Dic.Add("mobile", parm.Mobile);
           Dic.Add("isDomestic", parm.IsDomestic);
           Dic.Add("smscontent", parm.Smscontent);
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.QuickSendSingleSmsApiURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.QuickSendSingleSmsApiURL, Dic);
       }
 
 
@@ -36,8 +35,7 @@ namespace com.obdatra.sdk.api
           Dic.Add("apiKey", apiKey);
           Dic.Add("da", da);
           Dic.Add("msg", msg);
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.SubmitApiURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.SubmitApiURL, Dic);
       }
 
 
@@ -55,9 +53,7 @@ namespace com.obdatra.sdk.api
           Dic.Add("das", parm.Das);
           Dic.Add("msg", parm.Msg);
           Dic.Add("timing", parm.Timing);
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.QuickSendBatchSmsApiURL, Dic);
-
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.QuickSendBatchSmsApiURL, Dic);
       }
 
 
@@ -72,8 +68,7 @@ namespace com.obdatra.sdk.api
           Dic.Add("id", id);
           Dic.Add("status", status);
 
-          ReturnModel returnmodel = HttpPostClient.sendPostRObject(URLConfig.SmsBatchStatusApiURL, Dic);
-          return returnmodel;
+          return HttpPostClient.sendPostRObject(URLConfig.SmsBatchStatusApiURL, Dic);
       }
 
    }

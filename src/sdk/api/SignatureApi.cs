@@ -21,8 +21,7 @@ namespace com.obdatra.sdk.api
             parm.Add("apiKey", apiKey);
             parm.Add("signName", signName);
 
-            SignatureReturn r = new SignatureReturn(HttpPostClient.sendPostRObject(URLConfig.SignatureSearchURL, parm));
-            return r;
+            return new SignatureReturn(HttpPostClient.sendPostRObject(URLConfig.SignatureSearchURL, parm));
         }
 
         public static ReturnModel SignatureSave(string apiKey, string selectApiKey, string signName)

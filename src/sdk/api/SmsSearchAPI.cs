@@ -24,8 +24,7 @@ namespace com.obdatra.sdk.api
             paramete.Add("createTimeStart", parm.CreateTimeStart);
             paramete.Add("createTimeEnd", parm.CreateTimeEnd);
             paramete.Add("destAddr", parm.DestAddr);
-            SmsSendRecordReturn r = new SmsSendRecordReturn(HttpPostClient.sendPostRObject(URLConfig.SmsRecordsApiURL, paramete));
-            return r;
+            return new SmsSendRecordReturn(HttpPostClient.sendPostRObject(URLConfig.SmsRecordsApiURL, paramete));
         }
 
         /// <summary>
@@ -42,8 +41,7 @@ namespace com.obdatra.sdk.api
             parm.Add("apiKey", apiKey);
             parm.Add("batchName", batchName);
             parm.Add("submitTime", submitTime);
-            SmsBatchRecordReturn r = new SmsBatchRecordReturn(HttpPostClient.sendPostRObject(URLConfig.SmsBatchRecordsApiURL, parm));
-            return r;
+            return new SmsBatchRecordReturn(HttpPostClient.sendPostRObject(URLConfig.SmsBatchRecordsApiURL, parm));
         }
 
         /// <summary>
@@ -57,8 +55,7 @@ namespace com.obdatra.sdk.api
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("apiKey", apiKey);
 
-            SmsExportReordReturn r = new SmsExportReordReturn(HttpPostClient.sendPostRObject(URLConfig.SmsExportRecordsApiURL, parm));
-            return r;
+            return new SmsExportReordReturn(HttpPostClient.sendPostRObject(URLConfig.SmsExportRecordsApiURL, parm));
         }
 
     }

@@ -24,8 +24,7 @@ namespace com.obdatra.sdk.api
             parm.Add("searchApiKey", searchApiKey);
             parm.Add("keyword", keyword);
             parm.Add("pageNo", pageNo);
-            TemplateReturn r = new TemplateReturn(HttpPostClient.sendPostRObject(URLConfig.TemplateSearchURL, parm));
-            return r;
+            return new TemplateReturn(HttpPostClient.sendPostRObject(URLConfig.TemplateSearchURL, parm));
         }
 
         public static ReturnModel TemplateSave(string apiKey, string templateType, string templateContent, string selectApiKey, string templateId, string appUrl)

@@ -19,8 +19,7 @@ namespace com.obdatra.sdk.api
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("loginName", loginName);
             parm.Add("password", password);
-            UserGetReturn r = new UserGetReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserApiURL, parm));
-            return r;
+            return new UserGetReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserApiURL, parm));
         }
 
         /// <summary>
@@ -33,8 +32,7 @@ namespace com.obdatra.sdk.api
             // 封装请求参数
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("apiKey", apiKey);
-            UserAccountsReturn r = new UserAccountsReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserAccountsApiURL, parm));
-            return r;
+            return new UserAccountsReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserAccountsApiURL, parm));
         }
 
         /// <summary>
@@ -47,8 +45,7 @@ namespace com.obdatra.sdk.api
             // 封装请求参数
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("apiKey", apiKey);
-            UserBalanceReturn r = new UserBalanceReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserBalanceApiURL, parm));
-            return r;
+            return new UserBalanceReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserBalanceApiURL, parm));
         }
 
         /// <summary>
@@ -63,8 +60,7 @@ namespace com.obdatra.sdk.api
             parm.Add("apiKey", apiKey);
 
 
-            UserInfoReturn r = new UserInfoReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserInfoApiURL, parm));
-            return r;
+            return new UserInfoReturn(HttpPostClient.sendPostRObject(URLConfig.GetUserInfoApiURL, parm));
         }
 
         /// <summary>

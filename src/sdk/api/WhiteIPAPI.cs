@@ -23,8 +23,7 @@ namespace com.obdatra.sdk.api
             Dictionary<string, string> parm = new Dictionary<string, string>();
             parm.Add("apiKey", apiKey);
             parm.Add("ip", ip);
-            WhiteIPReturn r = new WhiteIPReturn(HttpPostClient.sendPostRObject(URLConfig.WhiteIPSearchApiURL, parm));
-            return r;
+            return new WhiteIPReturn(HttpPostClient.sendPostRObject(URLConfig.WhiteIPSearchApiURL, parm));
         }
 
         /// <summary>
