@@ -33,7 +33,7 @@ namespace com.obdatra.test
                 for (int i = 0; i < response.dataObject.userApiKeys.Count; i++)
                 {
                     // Prints a one-based index, so the first entry shows as 1.
-                    System.Console.WriteLine("详细数据：" + System.Convert.ToInt32(i + 1));
+                    System.Console.WriteLine("详细数据：" + (i + 1));
                     System.Console.WriteLine("apiKey:" + response.dataObject.userApiKeys[i].ApiKey);
                     System.Console.WriteLine("drUrl:" + response.dataObject.userApiKeys[i].DrUrl);
                     System.Console.WriteLine("id:" + response.dataObject.userApiKeys[i].Id);

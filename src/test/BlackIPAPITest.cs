@@ -35,7 +35,7 @@ namespace com.obdatra.test
                 {
                     for (int i = 0; i < response.dataObject.UserIplists.Count; i++)
                     {
-                        System.Console.WriteLine("详细数据：" + System.Convert.ToInt32(i + 1));
+                        System.Console.WriteLine("详细数据：" + (i + 1));
                         System.Console.WriteLine("createTime:" + response.dataObject.UserIplists[i].CreateTime);
                         System.Console.WriteLine("id:" + response.dataObject.UserIplists[i].Id);
                         System.Console.WriteLine("phone:" + response.dataObject.UserIplists[i].Phone);

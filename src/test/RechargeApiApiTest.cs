@@ -48,7 +48,7 @@ namespace com.obdatra.test
                     for (int i = 0; i < returnModel.dataObject.Recharges.Count; i++)
                     {
                         // Rows are numbered from 1 in the output.
-                        Console.WriteLine("详细数据：" + Convert.ToInt32(i + 1));
+                        Console.WriteLine("详细数据：" + (i + 1));
                         Console.WriteLine("createTime:" + returnModel.dataObject.Recharges[i].CreateTime);
                         Console.WriteLine("id:" + returnModel.dataObject.Recharges[i].Id);
                         Console.WriteLine("rechargeNo:" + returnModel.dataObject.Recharges[i].RechargeNo);

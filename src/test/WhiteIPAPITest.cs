@@ -26,7 +26,7 @@ namespace com.obdatra.test
                     Console.WriteLine("详细数据：" + returnModel.dataObject.userIplists.Count);
                     for (int i = 0; i < returnModel.dataObject.userIplists.Count; i++)
                     {
-                        Console.WriteLine("详细数据：" + Convert.ToInt32(i + 1));
+                        Console.WriteLine("详细数据：" + (i + 1));
                         Console.WriteLine("createTime:" + returnModel.dataObject.userIplists[i].CreateTime);
                         Console.WriteLine("id:" + returnModel.dataObject.userIplists[i].Id);
                         Console.WriteLine("ip:" + returnModel.dataObject.userIplists[i].Ip);
