@@ -25,22 +25,22 @@ namespace com.obdatra.sdk.client
          request.Method="POST";
          request.ContentType= "application/x-www-form-urlencoded";
 
-         StringBuilder bulider = new StringBuilder();
+         StringBuilder builder = new StringBuilder();
          int i=0;
          //获得一个key和value的泛型集合对象
          foreach (KeyValuePair<string, string> item in dic)
          {
              if (i > 0)
-                 bulider.Append("&");
+                 builder.Append("&");
              //进行URL编码  
-             bulider.AppendFormat("{0}={1}",item.Key, WebUtility.UrlEncode(item.Value));
+             builder.AppendFormat("{0}={1}",item.Key, WebUtility.UrlEncode(item.Value));
 
              i++;
          }
         
          // ContentLength must be the byte count of the UTF-8 body, not the string length. It must
          // also be set before GetRequestStream is called.
-         byte[] data = Encoding.UTF8.GetBytes(bulider.ToString());
+         byte[] data = Encoding.UTF8.GetBytes(builder.ToString());
          request.ContentLength = data.Length;
          using (Stream stream = request.GetRequestStream())
          {
